@@ -1,0 +1,8 @@
+using Abroad.Modle;
+
+namespace Abroad.DAL
+{
+    public class GlinkService : BaseService<Glink>
+    {
+    }
+}

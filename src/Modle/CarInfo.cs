@@ -1,0 +1,9 @@
+namespace Abroad.Modle
+{
+    public class CarInfo
+    {
+        public int ID { get; set; }
+        public string Title { get; set; }
+        public string Content { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Abroad.Modle
+{
+    public class SState
+    {
+        public int ID { get; set; }
+        public string StateName { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Abroad.Modle
+{
+    public class ShType
+    {
+        public int ID { get; set; }
+        public string TypeName { get; set; }
+    }
+}
